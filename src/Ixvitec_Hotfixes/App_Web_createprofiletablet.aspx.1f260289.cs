@@ -47,13 +47,11 @@ namespace ASP
     #line hidden
 
     #line 8 "C:\Ixvitec_Hotfixes\Tablet\CreateProfileTablet.aspx"
-    using FTWebCommon;
 
     #line default
     #line hidden
 
     #line 9 "C:\Ixvitec_Hotfixes\Tablet\CreateProfileTablet.aspx"
-    using TradingBL;
 
     #line default
     #line hidden
