@@ -177,6 +177,7 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
                 if (Request.QueryString["Type"] == "Delete")
                 {
                     Collection<Scrip> objscrips = new Collection<FT.TradingBL.Scrip>();
+                    dtProfile = ProfileUC.CreateTable();
                     if (dtProfile.Rows.Count == 1)
                     {
                         lblRemoveMsg.Text = MsgManager.GetMsgCodeValue("PR4");
