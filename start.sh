@@ -49,7 +49,7 @@ echo $! > "$RUN/mono.pid"
 nginx -p "$RUN" -c "$RUN/nginx.conf"
 
 for i in $(seq 60); do
-    curl -s -o /dev/null "http://127.0.0.1:$PORT/SignIn.aspx" && break
+    curl -sf -o /dev/null "http://127.0.0.1:$PORT/SignIn.aspx" && break
     sleep 1
 done
 echo "Site:    http://127.0.0.1:$PORT/Tablet/ProfilesTablet.aspx"

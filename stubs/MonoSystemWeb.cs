@@ -9,7 +9,7 @@ public static class MonoSystemWeb
     }
 
     // Control.ValidateRequestMode came with .NET 4.5. The page sets it to Disabled; Mono validates requests only
-    // where <pages validateRequest> says so, and web.config turns that off, so the value has nothing to change here.
+    // where <pages validateRequest> says so (with requestValidationMode 2.0); web.config turns that off for the page.
     extension(System.Web.UI.Control objControl)
     {
         public System.Web.UI.ValidateRequestMode ValidateRequestMode
