@@ -35,7 +35,8 @@ public partial class Tablet_ProfilesTablet : FT.BasePage
     {
         try
         {
-            if (!IsPostBack)
+            //a page that transfers here (New, Save, Cancel of CreateProfileTablet.aspx) gets the list afresh
+            if (!IsPostBack || PreviousPage != null)
             {
                 rblProfiles.DataSource = SessionManager.GetLoggedinUser.GetProfileList();
                 rblProfiles.DataTextField = "ProfileName";
