@@ -19,11 +19,11 @@ public class TabletProfileTests
     }
 
     [Fact]
-    public void APageWithoutASignedInUserSendsToTheSignIn()
+    public async Task APageWithoutASignedInUserSendsToTheSignIn()
     {
-        var objResponse = new HttpClient().GetAsync(Site.Url + "/Tablet/CreateProfileTablet.aspx").Result;
+        var objResponse = await new HttpClient().GetAsync(Site.Url + "/Tablet/CreateProfileTablet.aspx");
         Assert.Equal("/SignIn.aspx", objResponse.RequestMessage.RequestUri.AbsolutePath);
-        Assert.Contains("name=\"UserCode\"", objResponse.Content.ReadAsStringAsync().Result);
+        Assert.Contains("name=\"UserCode\"", await objResponse.Content.ReadAsStringAsync());
     }
 
     [Fact]
@@ -36,6 +36,7 @@ public class TabletProfileTests
         Assert.Contains("#divPreview {", objSite.Html);
         Assert.Contains("HidePopUpHeader('Create/Modify Profile')", objSite.Html);
         Assert.Empty(objSite.Rows("ProfileUC_profGrid"));
+        Assert.DoesNotContain("ProfileUC_btnSaveProfile", objSite.Html);
     }
 
     [Fact]

@@ -35,13 +35,14 @@ namespace ASP
         User objUser;
         DataTable dtScrips;
 
-        /// <summary>On a phone the page shows its add links and messages.</summary>
+        /// <summary>On a phone the page shows its add links and messages, and the control its button that names a new profile.</summary>
         public bool IsMobileDevice
         {
             get { return bIsMobileDevice; }
             set
             {
                 bIsMobileDevice = value;
+                btnSaveProfile.Visible = value;
                 NamingContainer.FindControl("MobileProfLink").Visible = value;
                 NamingContainer.FindControl("lblRemoveMsg").Visible = value;
             }
