@@ -149,7 +149,7 @@ namespace FT.TradingBL
             }
         }
 
-        public const int MCXSX_SEGMENTID = 5;
+        const int MCXSX_SEGMENTID = 5;
 
         /// <summary>The market segments. Groups: 1 equity, 2 F&amp;O, 3 currency, 4 commodity.</summary>
         internal static readonly Segment[] Segments =
@@ -196,7 +196,7 @@ namespace FT.TradingBL
 
         /// <summary>
         /// "segId~instrument|" for each segment of the chosen groups in lstExchanges and each of its instruments;
-        /// with bMCXSXFIM, only the user's FIM instruments on MCX-SX.
+        /// with bMCXSXFIM, only the user's FIM instruments on MCX-SX. bSpread would add spread contracts: the table has none.
         /// </summary>
         public static string AllowedExchInst(bool bEquity, bool bFAO, bool bCurrency, bool bCommodity, List<int> lstExchanges,
                                              List<string> lstMCXSXFIMInstruments, bool bMCXSXFIM, bool bSpread)
