@@ -61,7 +61,7 @@ public partial class Tablet_ProfilesTablet : FT.BasePage
         {
             return;
         }
-        DataRow[] arrRows = SessionManager.GetLoggedinUser.GetProfileList().Select("ProfileId = " + Convert.ToInt32(rblProfiles.SelectedValue));
+        DataRow[] arrRows = SessionManager.GetLoggedinUser.ProfileList.Select("ProfileId = " + Convert.ToInt32(rblProfiles.SelectedValue));
         strProfileId = rblProfiles.SelectedValue;
         strProfileName = rblProfiles.SelectedItem.Text;
         strTempName = arrRows.Length > 0 ? arrRows[0]["TemplateName"].ToString() : String.Empty;

@@ -30,7 +30,6 @@ namespace ASP
 
         string strProfileId = String.Empty;
         string strProfileName = String.Empty;
-        string strTemplateName = String.Empty;
         bool bIsMobileDevice;
         User objUser;
         DataTable dtScrips;
@@ -83,7 +82,6 @@ namespace ASP
         {
             this.strProfileId = strProfileId;
             this.strProfileName = strProfileName;
-            this.strTemplateName = strTemplateName;
         }
 
         public void SetUserObject(User objUser)
@@ -109,7 +107,7 @@ namespace ASP
             string strSegId = drRow["SegId"].ToString();
             e.Row.Attributes["tkn"] = strToken;
             e.Row.Attributes["sid"] = strSegId;
-            e.Row.Cells[1].Text = HttpUtility.HtmlEncode(CommonMethods.FormatScripDesc(Scrip.FromRow(drRow)));
+            e.Row.Cells[1].Text = HttpUtility.HtmlEncode(Scrip.FromRow(drRow).SecurityDesc);
             if (bIsMobileDevice)
             {
                 string strUrl = ResolveUrl("~/Tablet/CreateProfileTablet.aspx?Type=Delete&tkn=" + strToken + "&sId=" + strSegId
