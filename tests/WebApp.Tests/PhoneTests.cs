@@ -29,8 +29,9 @@ public class PhoneTests
         objSite.Post("ProfileUC$txtProfileName", "Mine", "ProfileUC$btnSaveProfile", "Save");
         objSite.Follow("ReqMktSeg=1");
         objSite.Post("LookupUC$txtSymbol", "INFY", "LookupUC$DDLMarket", "1", "LookupUC$DDLInstrument", "EQ", "LookupUC$btnGo", "Go");
-        objSite.Follow("Type=ADD");
+        objSite.LoadScripts().Follow("Type=ADD");
         Assert.Contains(">Mine</a>", objSite.Html);
+        objSite.AssertAlone();
         Assert.Equal(new[] { "1594~1" }, objSite.Scrips("Mine"));
     }
 

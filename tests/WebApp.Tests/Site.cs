@@ -52,6 +52,23 @@ public class Site
         return Take(objClient.PostAsync(uriAction, new FormUrlEncodedContent(dicFields)).Result);
     }
 
+    /// <summary>Fetches the page's scripts as a browser does; some that the page names are not shipped.</summary>
+    public Site LoadScripts()
+    {
+        foreach (Match m in Regex.Matches(Html, "<script[^>]* src=\"([^\"]*)\""))
+        {
+            objClient.GetAsync(new Uri(Address, WebUtility.HtmlDecode(m.Groups[1].Value))).Result.Dispose();
+        }
+        return this;
+    }
+
+    /// <summary>Asserts that the page came alone: nothing more of the page that handed its request over to it.</summary>
+    public void AssertAlone()
+    {
+        Assert.DoesNotContain("frmCreateProfileTablet", Html);
+        Assert.Single(Regex.Matches(Html, "<html"));
+    }
+
     /// <summary>Follows the first link whose address contains strPart.</summary>
     public Site Follow(string strPart) => Get(new Uri(Address, Links().First(l => l.Contains(strPart))).PathAndQuery);
 

@@ -53,10 +53,16 @@ public class TabletProfileTests
     }
 
     [Fact]
-    public void SaveStoresANewProfileInTheGridsOrderAndLandsOnTheList()
+    public void SaveStoresANewProfileInTheGridsOrderAndEachSaveLandsOnTheListAlone()
     {
-        var objSite = new Site().Post("btnNew", "New").Post(Name, "Tech", List, "11536~1|1594~1", "btnSave", "Save");
-        Assert.Contains(">Tech</label>", objSite.Html);
+        var objSite = new Site().Post("btnNew", "New");
+        for (int i = 0; i < 20; i++)
+        {
+            objSite.LoadScripts().Post(Name, "Tech", List, "11536~1|1594~1", "btnSave", "Save");
+            Assert.Contains(">Tech</label>", objSite.Html);
+            objSite.AssertAlone();
+            objSite.Post("rblProfiles", objSite.ProfileId("Tech"), "btnModify", "Modify");
+        }
         Assert.Equal(new[] { "11536~1", "1594~1" }, objSite.Scrips("Tech"));
     }
 
