@@ -53,6 +53,7 @@ namespace ASP
             btnGo.CssClass = "btn1";
             lblErrMsg = new Label();
             lblErrMsg.ID = "lblErrMsg";
+            lblErrMsg.EnableViewState = false;
             gvLookup = new GridView();
             gvLookup.ID = "gvLookup";
             gvLookup.AutoGenerateColumns = false;
