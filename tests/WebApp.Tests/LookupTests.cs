@@ -17,6 +17,7 @@ public class LookupTests
         var objSite = new Site().Get(Page + "?quoteSymbol=infy");
         Assert.Equal(new[] { "1594~1", "500209~2", "35001~3", "35004~3" }, objSite.Rows("LookupUC_gvLookup"));
         Assert.Contains("<td>NSE F&amp;O</td><td>INFY 24DEC2026 1900.00 PE</td>", objSite.Html);
+        Assert.Contains("ProfilesTablet.aspx", objSite.Links());
     }
 
     [Fact]
@@ -34,11 +35,17 @@ public class LookupTests
     }
 
     [Fact]
-    public void NoMatchShowsAMessage()
+    public void NoMatchShowsAMessageUntilASearchFindsScrips()
     {
         var objSite = new Site().Get(Page + "?quoteSymbol=zzz");
         Assert.Equal("No scrip matches the search.", objSite.Text("LookupUC_lblErrMsg"));
         Assert.Empty(objSite.Rows("LookupUC_gvLookup"));
+
+        objSite = new Site("Mozilla/5.0 (X11; Linux x86_64)").Get(Page);
+        Assert.Empty(Go(objSite, "zz", "1", "EQ"));
+        Assert.Equal("No scrip matches the search.", objSite.Text("LookupUC_lblErrMsg"));
+        Assert.Equal(new[] { "1594~1" }, Go(objSite, "in", "1", "EQ"));
+        Assert.Equal("", objSite.Text("LookupUC_lblErrMsg"));
     }
 
     [Theory]
@@ -58,6 +65,7 @@ public class LookupTests
         Assert.DoesNotContain("<option value=\"3\">", objSite.Html);
         Assert.Contains("/Tablet/CreateProfileTablet.aspx?Type=ADD&tkn=11536&sId=1&PId=5&PName=Tech", objSite.Links());
         Assert.Contains("<span>Symbol Lookup</span>", objSite.Html);
+        Assert.Contains("ProfileMainM.aspx", objSite.Links());
 
         Go(objSite, "T", "2", "EQ");
         Assert.Contains("/Tablet/CreateProfileTablet.aspx?Type=ADD&tkn=532540&sId=2&PId=5&PName=Tech", objSite.Links());

@@ -6,7 +6,7 @@ using FT.GenericBL;
 
 namespace ASP
 {
-    /// <summary>The phone's menu bar (PageMenuMUC.ascx): the page's title and a link to the phone's profile list.</summary>
+    /// <summary>The phone's menu bar (PageMenuMUC.ascx): the page's title and a link to the device's profile list.</summary>
     public class usercontrols_pagemenumuc_ascx : UserControl
     {
         public usercontrols_pagemenumuc_ascx()
@@ -22,7 +22,7 @@ namespace ASP
                 Controls.Add(new LiteralControl("<div class=\"pageMenu\"><span>"
                                                 + HttpUtility.HtmlEncode(ResourceManager.GetCultureSpecificNames(strPageName)) + "</span> "));
                 HyperLink hlkProfiles = new HyperLink();
-                hlkProfiles.NavigateUrl = "~/LBS/ProfileMainM.aspx";
+                hlkProfiles.NavigateUrl = Utility.IsMobileDevice() ? "~/LBS/ProfileMainM.aspx" : "~/Tablet/ProfilesTablet.aspx";
                 hlkProfiles.Text = ResourceManager.GetCultureSpecificNames("Profiles");
                 Controls.Add(hlkProfiles);
                 Controls.Add(new LiteralControl("</div>"));
