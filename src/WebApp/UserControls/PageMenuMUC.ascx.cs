@@ -6,7 +6,7 @@ using FT.GenericBL;
 
 namespace ASP
 {
-    /// <summary>The phone's menu bar (PageMenuMUC.ascx): the page's title and a link to the device's profile list.</summary>
+    /// <summary>The menu bar of a phone or tablet (PageMenuMUC.ascx): the page's title and a link to the device's profile list.</summary>
     public class usercontrols_pagemenumuc_ascx : UserControl
     {
         public usercontrols_pagemenumuc_ascx()
