@@ -55,9 +55,9 @@ public class Site
     /// <summary>Fetches the page's scripts as a browser does; some that the page names are not shipped.</summary>
     public Site LoadScripts()
     {
-        foreach (Match m in Regex.Matches(Html, "<script[^>]* src=\"([^\"]*)\""))
+        foreach (Match m in Regex.Matches(Html, "<script [^>]*src=[^>]*>"))
         {
-            objClient.GetAsync(new Uri(Address, WebUtility.HtmlDecode(m.Groups[1].Value))).Result.Dispose();
+            objClient.GetAsync(new Uri(Address, Attr(m.Value, "src"))).Result.Dispose();
         }
         return this;
     }
