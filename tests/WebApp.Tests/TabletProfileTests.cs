@@ -76,6 +76,25 @@ public class TabletProfileTests
         Assert.Equal(new[] { "1594~1", "2885~1", "11536~1" }, objSite.Scrips("IT"));
     }
 
+    [Fact]
+    public void AScripMasterFailureDuringAnEditLeavesTheProfilesScripsToTheSave()
+    {
+        var objSite = new Site().Post("btnNew", "New").Post(Name, "Tech", List, "11536~1|1594~1", "btnSave", "Save");
+        objSite.Post("rblProfiles", objSite.ProfileId("Tech"), "btnModify", "Modify");
+        string strOM = Path.Combine(Site.WebRoot, "App_Data", "OM.db");
+        File.Move(strOM, strOM + ".keep");
+        try
+        {
+            objSite.Post("LookupUC$txtSymbol", "TCS", "LookupUC$btnGo", "Go");
+        }
+        finally
+        {
+            File.Move(strOM + ".keep", strOM, true);
+        }
+        objSite.Post(List, objSite.Value("ProfileUC_hidScripList") + "|2885~1", "btnSave", "Save");
+        Assert.Equal(new[] { "11536~1", "1594~1", "2885~1" }, objSite.Scrips("Tech"));
+    }
+
     [Theory]
     [InlineData("", "1594~1", "Please enter a profile name.")]
     [InlineData("Nifty Leaders", "1594~1", "A profile with this name already exists.")]

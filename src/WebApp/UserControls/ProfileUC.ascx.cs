@@ -164,6 +164,7 @@ namespace ASP
             catch (Exception objException)
             {
                 ErrorLog.WriteLog("ProfileUC", "CreateTable", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, objException);
+                throw;
             }
             return dtTable;
         }
