@@ -69,6 +69,10 @@ public class LookupTests
 
         Go(objSite, "T", "2", "EQ");
         Assert.Contains("/Tablet/CreateProfileTablet.aspx?Type=ADD&tkn=532540&sId=2&PId=5&PName=Tech", objSite.Links());
+
+        objSite = new Site(Site.Tablet).Get("/LBS/LookupM.aspx?ReqPageId=Profile&ReqMktSeg=1&Desc=ProfileId=5|ProfileName=Tech&quoteSymbol=tcs");
+        Assert.DoesNotContain(objSite.Links(), l => l.Contains("Type=ADD"));
+        Assert.Contains("<td><input type=\"checkbox\" onclick=\"SelectScrip(this);\" /></td><td>NSE</td>", objSite.Html);
     }
 
     [Fact]

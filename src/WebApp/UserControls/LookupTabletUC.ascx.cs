@@ -170,7 +170,7 @@ namespace ASP
                 string strSegId = gvLookup.DataKeys[objRow.RowIndex]["MarketSegmentId"].ToString();
                 objRow.Attributes["tkn"] = strToken;
                 objRow.Attributes["sid"] = strSegId;
-                if (RequestingPage == "Profile")
+                if (RequestingPage == "Profile" && IsMobileDevice)
                 {
                     string strUrl = ResolveUrl("~/Tablet/CreateProfileTablet.aspx?Type=ADD&tkn=" + strToken + "&sId=" + strSegId
                                                + "&PId=" + strProfileId + "&PName=" + HttpUtility.UrlEncode(strProfileName));
