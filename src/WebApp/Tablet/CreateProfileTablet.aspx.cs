@@ -181,14 +181,16 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
                     if (dtProfile.Rows.Count == 1)
                     {
                         lblRemoveMsg.Text = MsgManager.GetMsgCodeValue("PR4");
-                        return;
                     }
-                    RemoveScrip(strTokenId, strSegId);
+                    else
+                    {
+                        RemoveScrip(strTokenId, strSegId);
 
-                    objscrips = ScripList();
-                    ProfileUC.SaveProfile(objscrips);
-                    dtProfile.Rows.Clear();
-                    ProfileUC.InitialiseProfilePage(dtProfile);
+                        objscrips = ScripList();
+                        ProfileUC.SaveProfile(objscrips);
+                        dtProfile.Rows.Clear();
+                        ProfileUC.InitialiseProfilePage(dtProfile);
+                    }
                 }
             }
 
@@ -391,7 +393,7 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
         {
 
             string param = "ProfileId=" + ProfileId + "|";
-            param += "ProfileName=" + ProfileName;
+            param += "ProfileName=" + HttpUtility.UrlEncode(ProfileName);
 
             hlkAddEQ.NavigateUrl = "~/LBS/LookupM.aspx?ReqPageId=Profile" + "&ReqMktSeg=1" + "&Desc=" + param;
             hlkAddFAO.NavigateUrl = "~/LBS/LookupM.aspx?ReqPageId=Profile" + "&ReqMktSeg=2" + "&Desc=" + param;
@@ -570,7 +572,7 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
                 objUser = SessionManager.GetLoggedinUser;
             }
 
-            if (Request["Module"] != null)
+            if (Request["Module"] != null && Request.QueryString["Module"] == "OE")
             {
                 if (Request.QueryString["Module"] == "OE")
                 {

@@ -144,6 +144,9 @@ namespace ASP
             catch (Exception objException)
             {
                 ErrorLog.WriteLog("LookupUC", "ShowQuotes", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, objException);
+                lblErrMsg.Text = MsgManager.GetMsgCodeValue("LK2");
+                gvLookup.DataSource = null;
+                gvLookup.DataBind();
             }
         }
 
