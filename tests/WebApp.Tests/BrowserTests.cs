@@ -24,7 +24,8 @@ public class BrowserTests : IDisposable
 
     IWebElement Id(string strId) => objDriver.FindElement(By.Id(strId));
 
-    /// <summary>Clicks a button that posts the page, and waits for the next page.</summary>
+    /// <summary>Clicks a button that posts the page, and waits for the next page.
+    /// Once the old page goes, Chromium reports its button as stale, or as a node outside the document.</summary>
     void Submit(string strId)
     {
         IWebElement btnSubmit = Id(strId);
@@ -36,7 +37,7 @@ public class BrowserTests : IDisposable
                 Thread.Sleep(100);
             }
         }
-        catch (StaleElementReferenceException)
+        catch (WebDriverException)
         {
         }
     }
