@@ -17,10 +17,6 @@ namespace FT.TradingBL.QuoteManagement
         string strUserCode = String.Empty;
         Collection<Scrip> objScripList = new Collection<Scrip>();
 
-        public Profile()
-        {
-        }
-
         /// <summary>The profile of that id with its scrips in order; "-1" (or "") is a new, empty profile.</summary>
         public Profile(string strConString, string strProfileId, string strProfileName, string strUserCode)
         {

@@ -118,7 +118,6 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
                         strSegId = Request.QueryString["sId"].ToString();
                         if (ProfileName.ToString() == "")
                         {
-                            Profile objProfile = new Profile();
                             strProfName = this.Session["ProfileName"].ToString();
                         }
                         if (strProfileId.ToString() == "" || strProfileId == null)
@@ -160,10 +159,10 @@ public partial class Tablet_CreateProfileTablet : FT.BasePage
 
             else if (Session["data"] != null)
             {
-                string[] savecolheader = Session["data"].ToString().Split('|');
-                ProfileId = savecolheader[0];
-                ProfileName = savecolheader[1];
-                TemplateName = savecolheader[2];
+                string[] strProfileDetails = Session["data"].ToString().Split('|');
+                ProfileId = strProfileDetails[0];
+                ProfileName = strProfileDetails[1];
+                TemplateName = strProfileDetails[2];
             }
 
             hidMaxScrips.Value = ConfigManager.SCRIPS_PERPROFILE_COUNT.ToString();
